@@ -588,7 +588,7 @@ public class Play1Script : MonoBehaviour {
 			txtmode.text = "Tiles Easy";
 		}
 		Text txtgo1= EasyGO.GetComponent<Text>();
-		txtgo1.text = "BEST SCORE: "+PlayerPrefs.GetInt("HIGHSCORE").ToString();
+		txtgo1.text = "BEST SCORE: "+PlayerPrefs.GetInt(HIGHSCORE).ToString();
 		txtgo1= ScoreGO.GetComponent<Text>();
 		txtgo1.text = "";
 		// The order of AudioSource components on this object matters: index 0 is the click sound,
@@ -2063,6 +2063,53 @@ public class Play1Script : MonoBehaviour {
 			PlayFail ();
 			KetThuc = true;
 			}
+		// While the run goes on the tiles fall at Speed. A row that has dropped one row height kc
+		// below Button1's starting row either still holds a black tile, which was missed and ends
+		// the run through KTChuyenNguoc, or goes back up by kcc, white, with the next step's black
+		// tiles.
+		if (BatDau && !KetThuc) {
+			for (int kt = 1; kt < 21; kt++) {
+				gox = GameObject.Find ("Button" + kt.ToString ());
+				Vt3Tam = gox.transform.position;
+				Vt3Tam.y = Vt3Tam.y - Speed * Time.deltaTime;
+				gox.transform.position = Vt3Tam;
+			}
+			for (int kt = 1; kt < 21 && !KTChuyenNguoc; kt += 4) {
+				gox = GameObject.Find ("Button" + kt.ToString ());
+				if (gox.transform.position.y <= Vt3Day1.y - kc) {
+					for (int kt2 = kt; kt2 < kt + 4; kt2++) {
+						gox1 = GameObject.Find ("Button" + kt2.ToString ());
+						imx1 = gox1.GetComponent<Image> ();
+						if (imx1.sprite == BlackS) {
+							Speed = 0;
+							NhomBi = kt;
+							ButtonBiBlink = "Button" + kt2.ToString ();
+							MauBiBlink = BlackS;
+							KTChuyenNguoc = true;
+						}
+					}
+					if (!KTChuyenNguoc) {
+						for (int kt2 = kt; kt2 < kt + 4; kt2++) {
+							gox1 = GameObject.Find ("Button" + kt2.ToString ());
+							Vt3Tam = gox1.transform.position;
+							Vt3Tam.y = Vt3Tam.y + kcc;
+							gox1.transform.position = Vt3Tam;
+							imx1 = gox1.GetComponent<Image> ();
+							imx1.sprite = WhiteS;
+						}
+						if (BienChayMau < DoDaiBai - 1) {
+							BienChayMau++;
+						} else {
+							BienChayMau = 0;
+						}
+						ToMauDen (kt);
+						if (MotHai [BienChayMau] == 2) {
+							ToMauDen (kt);
+						}
+					}
+				}
+			}
+		}
 		// Moves every tile up by one row height kc, then puts the four tiles of group
 		// NhomBi..NhomBi+3 back on Button1's original row, whites them out, and ends the run with
 		// the blink.
@@ -2091,6 +2138,20 @@ public class Play1Script : MonoBehaviour {
 		if (KTHighScore) {
 			textnewbest.color = new Color (textnewbest.color.r, textnewbest.color.g, textnewbest.color.b, Mathf.Sin (Time.time * 40));
 		}
+	}
+	/// <summary>
+	/// Moves PosRD on to the next column in RanDArray, back to 0 after 100, and turns that
+	/// column's tile black in the row whose first button is NutDau.
+	/// </summary>
+	private void ToMauDen(int NutDau){
+		if (PosRD < 100) {
+			PosRD++;
+		} else {
+			PosRD = 0;
+		}
+		gox1 = GameObject.Find ("Button" + (NutDau + RanDArray [PosRD] - 1).ToString ());
+		imx1 = gox1.GetComponent<Image> ();
+		imx1.sprite = BlackS;
 	}
 	/// <summary>
 	/// Maps one note character to a two-digit sample index from "00" to "62". Any other character,
