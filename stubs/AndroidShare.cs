@@ -17,7 +17,7 @@ namespace UnityEngine {
 		string title;
 		AndroidJavaObject target;
 
-		public AndroidJavaObject (string className, params object[] args) {
+		public AndroidJavaObject (string className) {
 			this.className = className;
 		}
 

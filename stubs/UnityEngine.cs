@@ -20,7 +20,6 @@ namespace UnityEngine {
 		internal static string pendingScene;
 		internal static List<Action> nextFrame = new List<Action> ();
 		static List<IEnumerator> endOfFrame = new List<IEnumerator> ();
-		static List<IEnumerator> everyFrame = new List<IEnumerator> ();
 
 		public static IReadOnlyList<GameObject> Objects { get { return objects; } }
 
@@ -40,12 +39,10 @@ namespace UnityEngine {
 			Printed.Clear ();
 			nextFrame.Clear ();
 			endOfFrame.Clear ();
-			everyFrame.Clear ();
 			Time.time = 0f;
 			Time.deltaTime = 0f;
 			Time.timeScale = 1f;
 			Application.targetFrameRate = -1;
-			Screen.sleepTimeout = 0;
 			Social.scores.Clear ();
 			BillingStore.paid = false;
 			AndroidNativeAudio.Reset ();
@@ -61,7 +58,6 @@ namespace UnityEngine {
 			}
 			SceneName = name;
 			endOfFrame.Clear ();
-			everyFrame.Clear ();
 			List<MonoBehaviour> scripts = Scripts ();
 			foreach (MonoBehaviour m in scripts) {
 				Call (m, "Awake");
@@ -91,8 +87,11 @@ namespace UnityEngine {
 			foreach (MonoBehaviour m in Scripts ()) {
 				Call (m, "Update");
 			}
-			Resume (everyFrame);
-			Resume (endOfFrame);
+			IEnumerator[] waiting = endOfFrame.ToArray ();
+			endOfFrame.Clear ();
+			foreach (IEnumerator r in waiting) {
+				StartCoroutine (r);
+			}
 			Input.down = null;
 			if (pendingScene != null) {
 				string name = pendingScene;
@@ -101,26 +100,10 @@ namespace UnityEngine {
 			}
 		}
 
+		/// <summary>Runs the coroutine up to its next yield; it goes on at the end of the frame.</summary>
 		internal static void StartCoroutine (IEnumerator routine) {
-			Step (routine);
-		}
-
-		static void Resume (List<IEnumerator> waiting) {
-			IEnumerator[] now = waiting.ToArray ();
-			waiting.Clear ();
-			foreach (IEnumerator r in now) {
-				Step (r);
-			}
-		}
-
-		static void Step (IEnumerator routine) {
-			if (!routine.MoveNext ()) {
-				return;
-			}
-			if (routine.Current is WaitForEndOfFrame) {
+			if (routine.MoveNext ()) {
 				endOfFrame.Add (routine);
-			} else {
-				everyFrame.Add (routine);
 			}
 		}
 
