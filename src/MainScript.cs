@@ -627,7 +627,6 @@ public class MainScript : MonoBehaviour
 			Social.ReportScore(PlayerPrefs.GetInt("HighScorePlay3"), "LEADERBOARD_ID_PLAY3", (bool success) =>
 			                   {});
 			
-			Social.ShowLeaderboardUI();
 			
 			
 			Social.ReportScore(PlayerPrefs.GetInt("HighScorePlay4"), "LEADERBOARD_ID_PLAY4", (bool success) =>

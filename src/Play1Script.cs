@@ -454,12 +454,10 @@ public class Play1Script : MonoBehaviour {
 		});
 		Social.ReportScore (PlayerPrefs.GetInt ("HighScorePlay3"), "LEADERBOARD_ID_PLAY3", (bool success) => {
 		});
-		Social.ShowLeaderboardUI ();
 		Social.ReportScore (PlayerPrefs.GetInt ("HighScorePlay4"), "LEADERBOARD_ID_PLAY4", (bool success) => {
 		});
 		Social.ReportScore (PlayerPrefs.GetInt ("HighScorePlay5"), "LEADERBOARD_ID_PLAY5", (bool success) => {
 		});
-		Social.ShowLeaderboardUI ();
 
 		Social.ShowLeaderboardUI ();
 	}
@@ -953,7 +951,7 @@ public class Play1Script : MonoBehaviour {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							Speed = 0;
 							KetThuc = true;
 							BDDemBlink = Time.time;
@@ -1008,7 +1006,7 @@ public class Play1Script : MonoBehaviour {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							Speed = 0;
 							KetThuc = true;
 							BDDemBlink = Time.time;
@@ -1057,7 +1055,7 @@ public class Play1Script : MonoBehaviour {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							Speed = 0;
 							KetThuc = true;
 							BDDemBlink = Time.time;
@@ -1106,7 +1104,7 @@ public class Play1Script : MonoBehaviour {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							Speed = 0;
 							KetThuc = true;
 							BDDemBlink = Time.time;
@@ -1349,7 +1347,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 9 && kt2 != 10 && kt2 != 11 && kt2 != 12) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1398,7 +1396,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 9 && kt2 != 10 && kt2 != 11 && kt2 != 12) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1447,7 +1445,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 9 && kt2 != 10 && kt2 != 11 && kt2 != 12) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1496,7 +1494,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 9 && kt2 != 10 && kt2 != 11 && kt2 != 12) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1545,7 +1543,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 13 && kt2 != 14 && kt2 != 15 && kt2 != 16) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1594,7 +1592,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 13 && kt2 != 14 && kt2 != 15 && kt2 != 16) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1643,7 +1641,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 13 && kt2 != 14 && kt2 != 15 && kt2 != 16) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1692,7 +1690,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 13 && kt2 != 14 && kt2 != 15 && kt2 != 16) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1741,7 +1739,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 17 && kt2 != 18 && kt2 != 19 && kt2 != 20) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1790,7 +1788,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 17 && kt2 != 18 && kt2 != 19 && kt2 != 20) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1839,7 +1837,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 17 && kt2 != 18 && kt2 != 19 && kt2 != 20) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -1888,7 +1886,7 @@ public class Play1Script : MonoBehaviour {
 				KTBlink = true;
 			}
 		}
-		if (!KetThuc) {
+		if (BatDau && !KetThuc) {
 			for (int kt2 = 1; kt2 < 21; kt2++) {
 				if (kt2 != 17 && kt2 != 18 && kt2 != 19 && kt2 != 20) {
 					gox1 = GameObject.Find ("Button" + kt2.ToString ());
@@ -2036,9 +2034,9 @@ public class Play1Script : MonoBehaviour {
 			CanPlay.enabled = false;
 		}
 		// Fires when the first tap of a two-tile step was not followed by a second one within
-		// TGGiuaHaiPhim (0.2 s). The run ends and the lowest black tile on screen is chosen to
-		// blink.
-		if (KTPhim1 && Time.time - TGPhim1 > TGGiuaHaiPhim) {
+		// TGGiuaHaiPhim (0.2 s), unless the run has already ended. The run ends and the lowest
+		// black tile on screen is chosen to blink.
+		if (KTPhim1 && !KetThuc && Time.time - TGPhim1 > TGGiuaHaiPhim) {
 			Speed = 0;
 			// Starts above any real tile height so the first black tile found always replaces it.
 			// If no tile is black, Button1 is used.

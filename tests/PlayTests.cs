@@ -138,7 +138,7 @@ public class PlayTests : HostTest {
 
 	[Fact]
 	public void P2_BeforeButton6StartsTheRunTapsDoNotScore () {
-		Run ("Play0Cl", "Button1Click", "wait 0.5");
+		Run ("Play0Cl", "Button1Click", "Button14Click", "wait 0.5");
 		Assert.False (Script.BatDau || Script.KetThuc);
 		Assert.Equal (0, Script.CrScore);
 		Assert.Equal (240f, Y ("Button1"));
