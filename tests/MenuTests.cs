@@ -2,10 +2,10 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The menu jobs M1 to M13, through MainScript in the Menu scene.</summary>
+/// <summary>The menu, through MainScript in the Menu scene.</summary>
 public class MenuTests : HostTest {
 	[Fact]
-	public void M1_FirstLaunchSetsDefaultsShowsBannerAndBalance () {
+	public void FirstLaunchSetsDefaultsShowsBannerAndBalance () {
 		Assert.Equal (1, PlayerPrefs.GetInt ("Piano"));
 		Assert.Equal (1, PlayerPrefs.GetInt ("Buy1"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("Buy2"));
@@ -22,7 +22,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M1_LaterLaunchSignsInAndTurnsTheOldPlayCountIntoDiamonds () {
+	public void LaterLaunchSignsInAndTurnsTheOldPlayCountIntoDiamonds () {
 		PlayerPrefs.SetInt ("PlayGame", 1);
 		PlayerPrefs.SetInt ("SoLanPlay", 3);
 		Host.Launch ();
@@ -36,7 +36,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M2_InstrumentTogglesBetweenPianoAndGuitar () {
+	public void InstrumentTogglesBetweenPianoAndGuitar () {
 		Run ("NhacCuClick");
 		Assert.Equal ("NCGuitar", Sprite ("ButtonNhacCu"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("Piano"));
@@ -46,7 +46,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M3_PlayGamesTurnsOnWithSignInAndOff () {
+	public void PlayGamesTurnsOnWithSignInAndOff () {
 		Run ("PlayGameClick", "wait 0.02");
 		Assert.Equal ("PlayGameGachS", Sprite ("ButtonPlayGame"));
 		Assert.Equal (1, PlayerPrefs.GetInt ("PlayGame"));
@@ -58,7 +58,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M4_PickingASongClosesTheList () {
+	public void PickingASongClosesTheList () {
 		Run ("MoreSongClick", "Button7CC");
 		Assert.Equal (7, PlayerPrefs.GetInt ("BaiChon"));
 		Assert.False (Shown ("CanvasSong"));
@@ -67,7 +67,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M5_SongListHidesTheBoughtSongsPriceAndHidesTheBanner () {
+	public void SongListHidesTheBoughtSongsPriceAndHidesTheBanner () {
 		StorePays ();
 		Run ("InApp1CL", "ButtonBuy3CL");
 		Host.Launch ();
@@ -81,7 +81,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M6_BuyingASongCosts2000Diamonds () {
+	public void BuyingASongCosts2000Diamonds () {
 		StorePays ();
 		Run ("InApp1CL", "MoreSongClick");
 		string printed = Run ("ButtonBuy17CL");
@@ -94,7 +94,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M6_WithFewerThan2000DiamondsTheAdsCanvasOpensAndNothingIsBought () {
+	public void WithFewerThan2000DiamondsTheAdsCanvasOpensAndNothingIsBought () {
 		Run ("MoreSongClick", "ButtonBuy2CL");
 		Assert.True (Shown ("CanvasADS"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("Buy2"));
@@ -109,7 +109,7 @@ public class MenuTests : HostTest {
 	[InlineData ("Play3Cl", 1, "Menu")]
 	[InlineData ("Play4Cl", 1, "Menu")]
 	[InlineData ("Play5Cl", 0, "Menu")]
-	public void M7_ModesSetEasyModeAndLoadTheirScene (string click, int easy, string scene) {
+	public void ModesSetEasyModeAndLoadTheirScene (string click, int easy, string scene) {
 		PlayerPrefs.SetInt ("EasyMode", 1 - easy);
 		string printed = Run (click);
 		Assert.Equal (easy, PlayerPrefs.GetInt ("EasyMode"));
@@ -120,7 +120,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M8_LeaderboardsSignInFirstThenReportEveryBestScore () {
+	public void LeaderboardsSignInFirstThenReportEveryBestScore () {
 		string first = Run ("TopClick");
 		Assert.Equal (1, PlayerPrefs.GetInt ("PlayGame"));
 		Assert.Equal ("PlayGameGachS", Sprite ("ButtonPlayGame"));
@@ -131,7 +131,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M9_BackKeyClosesAdsThenSongListThenTogglesQuit () {
+	public void BackKeyClosesAdsThenSongListThenTogglesQuit () {
 		Run ("MoreSongClick", "WatchADSCL", "escape");
 		Assert.False (Shown ("CanvasADS"));
 		Assert.True (Shown ("CanvasSong"));
@@ -151,7 +151,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M10_UnpaidPurchasesGrantNothing () {
+	public void UnpaidPurchasesGrantNothing () {
 		string printed = Run ("InApp1CL", "InApp2CL");
 		Assert.Contains ("unpaid", printed);
 		Assert.Equal (1000, PlayerPrefs.GetInt ("Diamonds"));
@@ -160,7 +160,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M10_PaidNoAdsHidesTheBannerNowAndAtTheNextLaunch () {
+	public void PaidNoAdsHidesTheBannerNowAndAtTheNextLaunch () {
 		StorePays ();
 		string printed = Run ("InApp2CL");
 		Assert.Equal (1, PlayerPrefs.GetInt ("DaNoAds"));
@@ -169,7 +169,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M11_AdsCanvasOpensAndCloses () {
+	public void AdsCanvasOpensAndCloses () {
 		Run ("WatchADSCL");
 		Assert.True (Shown ("CanvasADS"));
 		Run ("AdsNoCL");
@@ -177,7 +177,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M12_StoreButtonsOpenTwoAddresses () {
+	public void StoreButtonsOpenTwoAddresses () {
 		string more = Run ("MoreGameClick");
 		string troll = Run ("TrollGameClick");
 		Assert.Contains ("open: https://", more);
@@ -185,7 +185,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M13_PopupsShowOnEvenLaunchesPastThreeUntilAnswered () {
+	public void PopupsShowOnEvenLaunchesPastThreeUntilAnswered () {
 		Host.Launch ();
 		Host.Launch ();
 		Host.Launch ();
@@ -213,7 +213,7 @@ public class MenuTests : HostTest {
 	}
 
 	[Fact]
-	public void M13_AYesClosesThePopupForGood () {
+	public void AYesClosesThePopupForGood () {
 		Host.Launch ();
 		Host.Launch ();
 		Host.Launch ();

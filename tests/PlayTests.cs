@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The play jobs P1 to P7, through Play1Script in the Play1 scene loaded from the menu.
+/// <summary>Runs of the tile game, through Play1Script in the Play1 scene loaded from the menu.
 /// With only song 1 bought, BaiChon 0 always picks song 1.</summary>
 public class PlayTests : HostTest {
 	// Song 1's first nine steps, as the sample files they play.
@@ -51,7 +51,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P1_StartLoadsTheSamplesOnceAndPaintsTheOpeningTiles () {
+	public void StartLoadsTheSamplesOnceAndPaintsTheOpeningTiles () {
 		PlayerPrefs.SetInt ("HighScorePlay0", 42);
 		string printed = Run ("Play0Cl");
 		Assert.Equal ("Play1", Engine.SceneName);
@@ -69,14 +69,14 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P1_GuitarHardRunPlaysGuitarSamples () {
+	public void GuitarHardRunPlaysGuitarSamples () {
 		string printed = Run ("NhacCuClick", "Play1Cl", "Button6Click");
 		Assert.Equal ("Tiles Hard", Text ("TextMode"));
 		Assert.Equal (new[] { "g13", "g37" }, Played (printed));
 	}
 
 	[Fact]
-	public void P1_SignedInStartReportsEachAchievementOnce () {
+	public void SignedInStartReportsEachAchievementOnce () {
 		PlayerPrefs.SetInt ("SoLanPlayNew", 20);
 		PlayerPrefs.SetInt ("HighScorePlay1", 301);
 		string printed = Run ("PlayGameClick", "wait 0.02", "Play0Cl");
@@ -87,7 +87,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P1_ChosenSongIsPlayedAndARandomSongIsABoughtOne () {
+	public void ChosenSongIsPlayedAndARandomSongIsABoughtOne () {
 		StorePays ();
 		Run ("InApp1CL", "ButtonBuy2CL", "ButtonBuy17CL", "Button17CC", "Play0Cl");
 		Assert.Equal ("CORAZÓN", Text ("TextSong"));
@@ -102,7 +102,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P2_TappingEachBlackTileKeepsTheRunGoingAndPlaysEachStepsNotes () {
+	public void TappingEachBlackTileKeepsTheRunGoingAndPlaysEachStepsNotes () {
 		Run ("Play0Cl");
 		string printed = "";
 		for (int step = 0; step < 8; step++) {
@@ -119,7 +119,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P2_AWhiteTileEndsTheRun () {
+	public void AWhiteTileEndsTheRun () {
 		string printed = Run ("Play0Cl", "Button6Click", "Button12Click");
 		Assert.True (Script.KetThuc);
 		Assert.Equal ("Button12", Script.ButtonBiBlink);
@@ -129,7 +129,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P2_ASkippedLowerBlackTileEndsTheRun () {
+	public void ASkippedLowerBlackTileEndsTheRun () {
 		Run ("Play0Cl", "Button6Click", "Button14Click");
 		Assert.True (Script.KetThuc);
 		Assert.Equal ("Button11", Script.ButtonBiBlink);
@@ -137,7 +137,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P2_BeforeButton6StartsTheRunTapsDoNotScore () {
+	public void BeforeButton6StartsTheRunTapsDoNotScore () {
 		Run ("Play0Cl", "Button1Click", "Button14Click", "wait 0.5");
 		Assert.False (Script.BatDau || Script.KetThuc);
 		Assert.Equal (0, Script.CrScore);
@@ -145,7 +145,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P2_HardTwoNoteStepNeedsBothTilesOfItsRow () {
+	public void HardTwoNoteStepNeedsBothTilesOfItsRow () {
 		List<GameObject> row = ReachTwoNoteStep ();
 		Assert.Equal (2, row.Count);
 		Assert.Equal (new[] { "s9", "s37" }, Played (Tap (row)));
@@ -155,7 +155,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P2_HardSecondTapAfter02SecondsEndsTheRun () {
+	public void HardSecondTapAfter02SecondsEndsTheRun () {
 		List<GameObject> row = ReachTwoNoteStep ();
 		Tap (row.Take (1));
 		Run ("wait 0.1");
@@ -166,7 +166,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P3_TilesFallAndAPassedRowComesBackOnTopWithTheNextStep () {
+	public void TilesFallAndAPassedRowComesBackOnTopWithTheNextStep () {
 		Run ("Play0Cl", "Button6Click", "wait 0.1");
 		Assert.Equal (240f - 1600f * 10 / 90, Y ("Button1"), 1);
 		Run ("wait 0.2");
@@ -178,7 +178,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P3_ABlackTileThatScrollsOffEndsTheRun () {
+	public void ABlackTileThatScrollsOffEndsTheRun () {
 		Run ("Play0Cl", "Button6Click", "wait 0.8");
 		Assert.False (Script.KetThuc);
 		Run ("wait 0.1");
@@ -196,7 +196,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P4_EndOfRunKeepsTheBestScoreOfEachModeAndShowsOneInterstitial () {
+	public void EndOfRunKeepsTheBestScoreOfEachModeAndShowsOneInterstitial () {
 		string printed = Run ("Play0Cl", "Button6Click", "Button11Click", "Button1Click", "wait 0.05");
 		Assert.Equal (2, PlayerPrefs.GetInt ("HighScorePlay0"));
 		Assert.Equal ("NEW BEST SCORE", Text ("EasyGO"));
@@ -226,7 +226,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P4_WithNoAdsARunEndsWithoutTheWaitCanvasOrAnInterstitial () {
+	public void WithNoAdsARunEndsWithoutTheWaitCanvasOrAnInterstitial () {
 		StorePays ();
 		string printed = Run ("InApp2CL", "Play0Cl", "Button6Click", "Button1Click", "wait 0.9");
 		Assert.False (Shown ("CanvasWait"));
@@ -236,7 +236,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P5_BackKeyPausesTheRunAndResumeGoesOn () {
+	public void BackKeyPausesTheRunAndResumeGoesOn () {
 		Run ("Play0Cl", "Button6Click", "escape");
 		Assert.True (Shown ("CanvasQuit"));
 		float y = Y ("Button1");
@@ -249,7 +249,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P6_ReplayReloadsTheRunAndHomeReleasesTheSamples () {
+	public void ReplayReloadsTheRunAndHomeReleasesTheSamples () {
 		Run ("Play0Cl", "Button6Click", "Button1Click");
 		Run ("RePlayClick");
 		Assert.Equal ("Play1", Engine.SceneName);
@@ -263,7 +263,7 @@ public class PlayTests : HostTest {
 	}
 
 	[Fact]
-	public void P7_ShareRateMoreGamesLeaderboardsAndQuit () {
+	public void ShareRateMoreGamesLeaderboardsAndQuit () {
 		Run ("Play0Cl");
 		Assert.Matches ("share: Share Via \\| subject: .+ \\| text: .+https://", Run ("ShareClick"));
 		Assert.Contains ("open: market://", Run ("RateClick"));
