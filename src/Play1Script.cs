@@ -480,8 +480,6 @@ public class Play1Script : MonoBehaviour {
 			imx = gox.GetComponent<Image> ();
 			imx.sprite = WhiteS;
 		}
-		if (PlayerPrefs.GetInt ("EasyMode") == 1) {
-		}
 		// Achievements are checked only once a sign-in has succeeded. Each one's Un flag is set
 		// before its report is sent, so an unlock is attempted once per device, whatever the
 		// report's callback returns.
@@ -2114,7 +2112,7 @@ public class Play1Script : MonoBehaviour {
 		if (KTChuyenNguoc) {
 			for (int kt = 1; kt < 21; kt++) {
 				gox = GameObject.Find ("Button" + kt.ToString ());
-				Vector3 Vt3Tam = gox.transform.position;
+				Vt3Tam = gox.transform.position;
 				Vt3Tam.y = Vt3Tam.y + kc;
 				gox.transform.position = Vt3Tam;
 			}
